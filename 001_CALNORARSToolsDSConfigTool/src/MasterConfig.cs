@@ -166,10 +166,10 @@ namespace CALNORA.RS.Tools.DSConfigTool
         public string Get_Default_Configfile_Path ()
         {
             string path      = string.Empty;
-            string pathUri   = Path.GetDirectoryName (Assembly.GetExecutingAssembly ().GetName ().CodeBase);
+            string pathUri   = Path.GetDirectoryName (new Uri (Assembly.GetExecutingAssembly ().GetName ().CodeBase).LocalPath);
 
             // ReSharper disable once PossibleNullReferenceException
-            if (pathUri != null) path = new Uri (pathUri).LocalPath;
+            if (pathUri != null) path = pathUri;
 
             return path + PATH_SEPARATOR + DEFAULT_CONFIG_FILE;
         }
