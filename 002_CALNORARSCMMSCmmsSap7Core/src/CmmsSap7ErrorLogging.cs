@@ -15,7 +15,7 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
     {
         private const string CMMS_LOG_PATH = "Software/CALNORA/CalnoraSAP7Plugin/LogPath";
         private const string DS_LOGS_PATH = "CALNORA\\calnora @ptitude Decision Support\\Logs";
-        private const string MASTER_CONFIG_FILE = "calnoraDSMasterSettings.xml";
+        private const string MASTER_CONFIG_FILE = "CALNORA\\calnora @ptitude Decision Support\\calnoraDSMasterSettings.xml";
         private const string SAP_ERROR_LOG = "CalnoraSapError.log";
 
         #region Public Functions
