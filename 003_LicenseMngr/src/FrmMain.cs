@@ -455,7 +455,7 @@ namespace LicenseMngr
 		/// <returns>the path to the file</returns>
 		private string GetLicensePath(bool iCreateFile)
 		{
-			String licenseFilePath = ConfigurationManager.AppSettings[LicenseFilePathKey];
+			String licenseFilePath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[LicenseFilePathKey]?.Value;
 
 			// Without iCreateFile, a missing setting is returned as null or empty, and the caller
 			// gets whatever Read_License_File returns for that.
@@ -479,9 +479,6 @@ namespace LicenseMngr
 		/// <returns><c>true</c> if able to update, <c>false</c> if not</returns>
 		private bool UpdateLicensePath(string iFilePath)
 		{
-			// Update the appSetting key with the new file path
-			ConfigurationManager.AppSettings.Set(LicenseFilePathKey, iFilePath);
-
 			// Get a reference to the current configuration and
 			// specify that appSettings key/value pair be written to the
 			// configuration file.
@@ -499,8 +496,8 @@ namespace LicenseMngr
 				// The configuration file is saved before the registry is written. A registry
 				// failure therefore returns false with the new path already saved in the file.
 				machineConfig.Save(ConfigurationSaveMode.Modified);
-				// RefreshSection makes later AppSettings reads, such as the one in GetLicensePath,
-				// see the saved value.
+				// RefreshSection makes later AppSettings reads see the saved value. Mono keeps the
+				// values it read first, so the license path itself is read from the file.
 				ConfigurationManager.RefreshSection("appSettings");
 
 				// update the registry as well
@@ -1046,7 +1043,7 @@ namespace LicenseMngr
 			} while (ret != CMLicenseKey.Failures.Not_Found);
 
 			// The path box always shows the configured setting, not mKey.FilePath.
-			Lbl_PathValue.Text = ConfigurationManager.AppSettings[LicenseFilePathKey];
+			Lbl_PathValue.Text = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[LicenseFilePathKey]?.Value;
 		}
 
 		/// <summary>
