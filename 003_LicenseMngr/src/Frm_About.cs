@@ -16,7 +16,7 @@ namespace LicenseMngr
 			Thread.CurrentThread.CurrentUICulture = iCulture;
 			var lblName = new Label
 			{
-				Text = Application.ProductName + Environment.NewLine + "Version " + Application.ProductVersion,
+				Text = Application.ProductName + Environment.NewLine + "Version " + typeof(Frm_About).Assembly.GetName().Version,
 				Location = new Point(12, 12),
 				Size = new Size(276, 40)
 			};

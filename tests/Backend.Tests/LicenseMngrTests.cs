@@ -229,7 +229,7 @@ namespace Backend.Tests
             Click("BtnHelpClick");
             Click("AboutMenuItemClick");
             Assert.Equal(2, mDialogs.Count);
-            Assert.Contains(mDialogs, d => d.Contains(Application.ProductVersion));
+            Assert.Contains(mDialogs, d => d.Contains("Version " + typeof(FrmMain).Assembly.GetName().Version));
 
             string ini = Application.StartupPath + "\\InstallOrder.ini";
             File.Delete(ini);
