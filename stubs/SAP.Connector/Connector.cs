@@ -81,7 +81,7 @@ namespace SAP.Connector
     /// <summary>
     /// One logged-on session with the SAP system. Open throws when the system refuses the logon.
     /// </summary>
-    public class SAPConnection : IDisposable
+    public class SAPConnection
     {
         private readonly Destination mDestination;
         private TcpClient mClient;
@@ -126,11 +126,6 @@ namespace SAP.Connector
                 mClient.Close();
                 mClient = null;
             }
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
 
         /// <summary>
