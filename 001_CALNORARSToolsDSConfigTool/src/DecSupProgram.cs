@@ -187,6 +187,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 else
                 {
                     MessageBox.Show(configFilePathName + MISSING, Application.ProductName);
+                    currentLogFileDir += Path.DirectorySeparatorChar;
                 }
 
                 // set up the actual log file
