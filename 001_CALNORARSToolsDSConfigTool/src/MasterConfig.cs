@@ -94,7 +94,10 @@ namespace CALNORA.RS.Tools.DSConfigTool
             }
         }
 
-        public void Close()
+        /// <summary>
+        /// False when the changes could not be saved; they stay open for a later Close.
+        /// </summary>
+        public bool Close()
         {
             if (mIsOpen)
             {
@@ -111,10 +114,11 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 catch (Exception ex)
                 {
                     Trace.WriteLine("Close Masterconfig. " + ex.Message);
-                    mDocument = null;
+                    return false;
                 }
                 mIsOpen = false;
             }
+            return true;
         }
 
         public bool Delete_Node(string iElementPath)
@@ -358,7 +362,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 // get Directory Security object with a current ACL of the original file.
                 DirectorySecurity secAttributes = Directory.GetAccessControl(iFolderToChange);
 
-                var dirAccess = new FileSystemAccessRule("Users",
+                var dirAccess = new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null),
                                            FileSystemRights.Modify,
                                            InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
                                            PropagationFlags.None,

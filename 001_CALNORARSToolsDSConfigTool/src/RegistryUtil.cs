@@ -32,9 +32,11 @@ namespace CALNORA.RS.Tools.DSConfigTool
 
             try
             {
-                if (Registry.LocalMachine.OpenSubKey(iElement) != null)
+                RegistryKey key = Registry.LocalMachine.OpenSubKey(iElement);
+                if (key != null)
                 {
                     found = true;
+                    key.Close();
                 }
             }
             catch (Exception ex)
@@ -68,7 +70,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 rKey = Registry.LocalMachine.OpenSubKey(iCurrentPath, false);
                 if (rKey != null)
                 {
-                    Get_All_Subkey_Names(iCurrentPath, rKey, pathList);
+                    oSuccess = Get_All_Subkey_Names(iCurrentPath, rKey, pathList);
 
                     // Only that exact key is dropped. Its own subkeys stay in the list and their
                     // values are still collected.
@@ -120,10 +122,12 @@ namespace CALNORA.RS.Tools.DSConfigTool
 
         /// <summary>
         /// Appends every descendant path depth-first, each parent before its children. A path is
-        /// listed even if it cannot be opened.
+        /// listed even if it cannot be opened. False when a key of the tree could not be walked;
+        /// the paths found are kept.
         /// </summary>
-        public static void Get_All_Subkey_Names(string iPath, RegistryKey iRegistryKey, List<string> oList)
+        public static bool Get_All_Subkey_Names(string iPath, RegistryKey iRegistryKey, List<string> oList)
         {
+            bool complete = true;
             try
             {
                 string path;
@@ -137,17 +141,19 @@ namespace CALNORA.RS.Tools.DSConfigTool
 
                     if (childKey != null)
                     {
-                        Get_All_Subkey_Names(path, childKey, oList);
+                        complete &= Get_All_Subkey_Names(path, childKey, oList);
                         childKey.Close();
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                // Empties the whole shared list, including paths from outer levels. An outer level
-                // that was iterating then keeps adding its remaining siblings.
-                oList.Clear();
+                // The paths collected so far stay, and an outer level goes on with its remaining
+                // siblings.
+                Trace.WriteLine("Get all subkey names. " + e.Message);
+                complete = false;
             }
+            return complete;
         }
 
         /// <summary>
@@ -218,6 +224,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 if ((regKey = Registry.LocalMachine.OpenSubKey(iElement)) != null)
                 {
                     value = regKey.GetValue(iKey);
+                    regKey.Close();
                 }
             }
             catch (Exception e)
@@ -239,12 +246,11 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 // If the Beta 2 copy already exists, neither key is changed. Otherwise the key is
                 // copied to "<element> (Obsolete DS v32 Beta 2)" and the original is removed only
                 // after the copy is confirmed.
-                if ((Registry.LocalMachine.OpenSubKey(iElement) != null)
-                    && Registry.LocalMachine.OpenSubKey(iElement + OBSOLETE_DS32_BETA_2) != null)
+                if (Is_In_HKLM_Registry(iElement) && Is_In_HKLM_Registry(iElement + OBSOLETE_DS32_BETA_2))
                 {
                     Trace.WriteLine(iElement + " (Obsolete DS v32 Beta 2) Already exists. Can not overwrite.");
                 }
-                else if (Registry.LocalMachine.OpenSubKey(iElement) != null)
+                else if (Is_In_HKLM_Registry(iElement))
                 {
                     if (Copy_HKLM_Key(iElement, iElement + OBSOLETE_DS32_BETA_2))
                     {
@@ -273,21 +279,21 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 // Clears the way before restoring. With the live key present, an existing Beta 1
                 // copy causes the live key to be deleted. An existing Beta 2 copy then causes the
                 // Beta 1 copy to be deleted, so Beta 2 wins when both exist.
-                if (Registry.LocalMachine.OpenSubKey(iElement) != null)
+                if (Is_In_HKLM_Registry(iElement))
                 {
-                    if (Registry.LocalMachine.OpenSubKey(obsoletePath1) != null)
+                    if (Is_In_HKLM_Registry(obsoletePath1))
                     {
                         Delete_HKLM_Sub_Keys(iElement);
                     }
 
-                    if (Registry.LocalMachine.OpenSubKey(obsoletePath2) != null)
+                    if (Is_In_HKLM_Registry(obsoletePath2))
                     {
                         Delete_HKLM_Sub_Keys(obsoletePath1);
                     }
                 }
 
                 //Only one obsolete entry needs to be converted
-                if (Registry.LocalMachine.OpenSubKey(obsoletePath1) != null)
+                if (Is_In_HKLM_Registry(obsoletePath1))
                 {
                     // Beta 1 is used only if it survived the step above. If the live key still
                     // exists, the copy writes into it, merging values over the current ones.
@@ -296,7 +302,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
                         Delete_HKLM_Sub_Keys(obsoletePath1);
                     }
                 }
-                else if (Registry.LocalMachine.OpenSubKey(obsoletePath2) != null)
+                else if (Is_In_HKLM_Registry(obsoletePath2))
                 {
                     if (Copy_HKLM_Key(obsoletePath2, iElement))
                     {
@@ -364,14 +370,14 @@ namespace CALNORA.RS.Tools.DSConfigTool
             
             try
             {
-                // Each value keeps its original kind. Values and subkeys are copied in separate
-                // try blocks, so a failed value still lets the children be copied.
+                // Each value keeps its original kind and its data unexpanded. Values and subkeys are
+                // copied in separate try blocks, so a failed value still lets the children be copied.
                 object elementValue;
                 RegistryValueKind valueKind;
                 // First, we'll loop through the source and copy all the values, including type
                 foreach (string value in iSourceKey.GetValueNames())
                 {
-                    elementValue = iSourceKey.GetValue(value);
+                    elementValue = iSourceKey.GetValue(value, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
                     valueKind = iSourceKey.GetValueKind(value);
                     iDestinationKey.SetValue(value, elementValue, valueKind);
                 }
@@ -392,6 +398,14 @@ namespace CALNORA.RS.Tools.DSConfigTool
                     childSourceKey = iSourceKey.OpenSubKey(childKeyName);
                     childDestinationKey = iDestinationKey.CreateSubKey(childKeyName);
                     Recursive_Copy_HKLM_Tree(childSourceKey, childDestinationKey);
+                    if (childSourceKey != null)
+                    {
+                        childSourceKey.Close();
+                    }
+                    if (childDestinationKey != null)
+                    {
+                        childDestinationKey.Close();
+                    }
                 }
             }
             catch (Exception e)

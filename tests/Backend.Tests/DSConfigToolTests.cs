@@ -127,6 +127,14 @@ namespace Backend.Tests
             Assert.Null(a.Element("Old"));
             Assert.Equal("3", a.Element("Keep").Value);
             Assert.Equal("deep", Section("B").Element("C").Element("D").Value);
+
+            var config = new MasterConfig();
+            using (File.OpenRead(MasterFile))
+            {
+                config.Write(new Dictionary<string, object> { { @"Software\CALNORA\A\Keep", "while read" } });
+            }
+            Assert.True(config.Close());
+            Assert.Equal("while read", Section("A").Element("Keep").Value);
         }
 
         [Fact]
@@ -164,7 +172,16 @@ namespace Backend.Tests
         {
             var registry = new RegistryUtil();
             SetValue(@"Software\CALNORA\Plug", "V", "live");
+            using (var key = Registry.LocalMachine.CreateSubKey(@"Software\CALNORA\Plug"))
+            {
+                key.SetValue("Dir", "%HOME%/plug", RegistryValueKind.ExpandString);
+            }
             registry.Mark_HKLM_Element_Obsolete(@"Software\CALNORA\Plug");
+            using (var copy = Registry.LocalMachine.OpenSubKey(@"Software\CALNORA\Plug (Obsolete DS v32 Beta 2)"))
+            {
+                Assert.Equal("%HOME%/plug", copy.GetValue("Dir", null, RegistryValueOptions.DoNotExpandEnvironmentNames));
+                Assert.Equal(RegistryValueKind.ExpandString, copy.GetValueKind("Dir"));
+            }
             Assert.False(registry.Is_In_HKLM_Registry(@"Software\CALNORA\Plug"));
             Assert.Equal("live", registry.Get_Value_From_HKLM_Registry(@"Software\CALNORA\Plug (Obsolete DS v32 Beta 2)", "V"));
 
@@ -177,6 +194,17 @@ namespace Backend.Tests
             Assert.Equal("live", registry.Get_Value_From_HKLM_Registry(@"Software\CALNORA\Plug", "V"));
             Assert.False(registry.Is_In_HKLM_Registry(@"Software\CALNORA\Plug (Obsolete DS v32 Beta 1)"));
             Assert.False(registry.Is_In_HKLM_Registry(@"Software\CALNORA\Plug (Obsolete DS v32 Beta 2)"));
+        }
+
+        [Fact]
+        public void AKeyThatCannotBeWalkedKeepsThePathsFoundAndReportsFalse()
+        {
+            var paths = new List<string> { @"Software\CALNORA\Found" };
+            var key = Registry.LocalMachine.CreateSubKey(@"Software\CALNORA\Walk");
+            key.Close();
+
+            Assert.False(RegistryUtil.Get_All_Subkey_Names(@"Software\CALNORA\Walk", key, paths));
+            Assert.Equal(new[] { @"Software\CALNORA\Found" }, paths);
         }
 
         [Fact]
