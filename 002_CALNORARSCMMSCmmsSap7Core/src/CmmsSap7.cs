@@ -21,13 +21,14 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
 
         /// <summary>
         /// Returns false both on a failed open and on any exception. A new proxy manager replaces
-        /// the previous one without closing it.
+        /// the previous one, whose connection is closed first.
         /// </summary>
         public bool Login(CmmsLogonInfo iLogonInfo)
         {
             bool aState = false;
             try
             {
+                Logout();
                 mProxyManager = new CmmsSap7ProxyManager(iLogonInfo);
                 if (mProxyManager != null)
                 {
@@ -206,8 +207,8 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
 
         /// <summary>
         /// oNotificationNumber stays empty if creation fails; a notification may still have been
-        /// saved and committed when SAP returns messages, because the manager throws only after
-        /// saving.
+        /// saved and committed when the create call returns an error message, because the manager
+        /// throws only after saving.
         /// </summary>
         public void GenerateWorkNotification(string iEquipmentId, string iFunctionalLocation, string iCatalogProfile, string iCauseCode,
             string iPriority, string iNotificationDesc, string iNotificationSubjectLongText, string iReportedBy,

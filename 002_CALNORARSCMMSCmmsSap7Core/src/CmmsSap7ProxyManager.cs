@@ -253,14 +253,13 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
                 {
                     oNotificationNumber = aNotifHeaderData.Notif_No;
                 }
+                // A failed save is not committed.
+                ThrowOnErrorMessage(aRetMessage);
                 mSapProxy.CommitWork();
             }
-            // Only the create return table is checked, and only after the save and commit. Any
-            // message, even a non-error one, raises with the first message text.
-            if (aReturn.Count > 0)
-            {
-                throw new InvalidOperationException(aReturn[0].Message);
-            }
+            // The create return table is checked after the save and commit. Only an error ("E")
+            // message raises, with its text; warnings and notes do not.
+            ThrowOnErrorMessage(aReturn);
         }
 
         /// <summary>
@@ -371,8 +370,7 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
             }
             #endregion
 
-            // This call raises only on return type "I", unlike the "E" check in the other calls.
-            if ((aReturn.Type == "I") && (string.IsNullOrEmpty(aReturn.Message) == false))
+            if ((aReturn.Type == "E") && (string.IsNullOrEmpty(aReturn.Message) == false))
             {
                 throw new InvalidOperationException(aReturn.Message);
             }
@@ -403,6 +401,11 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
                         
             BAPIRET2 aReturn = new BAPIRET2();
             #endregion
+
+            if (!IsConnected)
+            {
+                mSapProxy.Connection.Open();
+            }
 
             // The functional location comes from the equipment-only structure, while the
             // description and catalog profile come from the general object data.
@@ -523,6 +526,21 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
         }
 
         /// <summary>
+        /// Throws with the text of the first error ("E") message of a BAPI return table.
+        /// </summary>
+        /// <param name="iReturn"></param>
+        private void ThrowOnErrorMessage(BAPIRET2Table iReturn)
+        {
+            foreach (BAPIRET2 aMessage in iReturn)
+            {
+                if (aMessage.Type == "E")
+                {
+                    throw new InvalidOperationException(aMessage.Message);
+                }
+            }
+        }
+
+        /// <summary>
         /// Function to segregate data into 130 character block
         /// </summary>
         /// <param name="longText"></param>
@@ -539,9 +557,8 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
                 for (int i = 0; i < aTokens.Length; ++i)
                 {
                     // A single word longer than 130 characters is not cut and produces an
-                    // over-long line. If that word comes first, an empty line with only the prefix
-                    // is emitted before it.
-                    if ((aTempString.Length + aTokens[i].Length + 1) > MAX_SIZE_LONG_TEXT)
+                    // over-long line.
+                    if ((aTempString.Length > 0) && (aTempString.Length + aTokens[i].Length + 1) > MAX_SIZE_LONG_TEXT)
                     {
                         aTextList.Add(ASTERISK + aTempString.ToString());
                         aTempString.Remove(0, aTempString.Length);

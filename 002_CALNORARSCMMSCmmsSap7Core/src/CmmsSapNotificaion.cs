@@ -91,9 +91,9 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
 
         private String ParseCreatedDateTime()
         {
-            // Expects the date as 8 digits (yyyyMMdd) and the time as 6 digits (HHmmss). Any other
-            // length is returned unchanged as "date time".
-            if(mCreatedDate.Length != 8 || mCreatedTime.Length != 6) 
+            // Expects the date as 8 digits (yyyyMMdd) and the time as 6 digits (HHmmss). A missing
+            // value or any other length is returned unchanged as "date time".
+            if(mCreatedDate == null || mCreatedTime == null || mCreatedDate.Length != 8 || mCreatedTime.Length != 6) 
             { return String.Format("{0} {1}", mCreatedDate, mCreatedTime); }
 
             // Date characters 0-3 are the year, 4-5 the month and 6-7 the day. Time characters 0-1
@@ -115,7 +115,17 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
                 Int32.TryParse(minute, out iMinute) && 
                 Int32.TryParse(second, out iSecond))
             {
-                DateTime lCreatedDateTime = new DateTime(iYear, iMonth, iDay, iHour, iMinute, iSecond);
+                DateTime lCreatedDateTime;
+                try
+                {
+                    lCreatedDateTime = new DateTime(iYear, iMonth, iDay, iHour, iMinute, iSecond);
+                }
+                catch (ArgumentOutOfRangeException)
+                {
+                    // Digits that are no calendar date or time, such as the all-zero empty date,
+                    // are returned unchanged as well.
+                    return String.Format("{0} {1}", mCreatedDate, mCreatedTime);
+                }
 
                 // The parameterless ToString uses the current thread culture, so the text layout
                 // depends on the machine's regional settings.

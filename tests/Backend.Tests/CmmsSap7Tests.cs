@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
+using System.Xml.Linq;
 using CALNORA.RS.CMMS.CmmsSap7Core;
 using Xunit;
 
@@ -20,20 +23,7 @@ namespace Backend.Tests
 
         public SapStandInFixture()
         {
-            SystemNumber = (short)Enumerable.Range(10, 89).First(n =>
-            {
-                try
-                {
-                    var listener = new TcpListener(IPAddress.Loopback, 3300 + n);
-                    listener.Start();
-                    listener.Stop();
-                    return true;
-                }
-                catch (SocketException)
-                {
-                    return false;
-                }
-            });
+            SystemNumber = FreeSystemNumber();
             var info = new ProcessStartInfo("mono", "SapStandIn.exe SampleData.xml " + SystemNumber)
             {
                 WorkingDirectory = Repo.Output("stubs/SapStandIn"),
@@ -53,6 +43,24 @@ namespace Backend.Tests
         }
 
         public short SystemNumber { get; private set; }
+
+        public static short FreeSystemNumber()
+        {
+            return (short)Enumerable.Range(10, 89).First(n =>
+            {
+                try
+                {
+                    var listener = new TcpListener(IPAddress.Loopback, 3300 + n);
+                    listener.Start();
+                    listener.Stop();
+                    return true;
+                }
+                catch (SocketException)
+                {
+                    return false;
+                }
+            });
+        }
 
         public string Output
         {
@@ -90,11 +98,45 @@ namespace Backend.Tests
             }
         }
 
-        private CmmsSap7 LoggedIn(string iPassword = "secret")
+        private CmmsSap7 LoggedIn(string iPassword = "secret", short iSystemNumber = 0)
         {
             var sap = new CmmsSap7();
-            Assert.Equal(iPassword == "secret", sap.Login(new CmmsLogonInfo("plantuser", iPassword, "127.0.0.1", 800, mSap.SystemNumber, "EN", "", "", 3299)));
+            Assert.Equal(iPassword == "secret", sap.Login(new CmmsLogonInfo("plantuser", iPassword, "127.0.0.1", 800,
+                iSystemNumber == 0 ? mSap.SystemNumber : iSystemNumber, "EN", "", "", 3299)));
             return sap;
+        }
+
+        /// <summary>
+        /// A SAP system for one session that gives each function module the answer set for it, so
+        /// that its return messages can be chosen. The names of the calls are kept in oCalls.
+        /// </summary>
+        private static short ScriptedSap(List<string> oCalls, params string[] iAnswers)
+        {
+            short number = SapStandInFixture.FreeSystemNumber();
+            var listener = new TcpListener(IPAddress.Loopback, 3300 + number);
+            listener.Start();
+            new Thread(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    listener.Stop();
+                    var reader = new BinaryReader(client.GetStream());
+                    var writer = new BinaryWriter(client.GetStream());
+                    try
+                    {
+                        while (true)
+                        {
+                            string call = XElement.Parse(reader.ReadString()).Name.LocalName;
+                            lock (oCalls) oCalls.Add(call);
+                            writer.Write(iAnswers.FirstOrDefault(a => a.StartsWith("<" + call + ".")) ?? "<OK/>");
+                        }
+                    }
+                    catch (IOException)
+                    {
+                    }
+                }
+            }) { IsBackground = true }.Start();
+            return number;
         }
 
         [Fact]
@@ -132,8 +174,13 @@ namespace Backend.Tests
         public void EquipmentDetailsGiveDescriptionLocationAndProfile()
         {
             string description, location, profile;
-            LoggedIn().GetEquipmentDetails("10000002", out description, out location, out profile);
+            var sap = LoggedIn();
+            sap.GetEquipmentDetails("10000002", out description, out location, out profile);
             Assert.Equal(new[] { "Cooling fan F-7", "PLANT-A-FANS", "FANS" }, new[] { description, location, profile });
+
+            sap.Logout();
+            sap.GetEquipmentDetails("10000001", out description, out location, out profile);
+            Assert.Equal("Feed pump P-101", description);
         }
 
         [Fact]
@@ -207,6 +254,36 @@ namespace Backend.Tests
             Assert.DoesNotContain("Committed notification", mSap.Output.Split('\n').Where(l => l.Contains("for equipment 999")));
         }
 
+        [Fact]
+        public void OnlyErrorMessagesFromSapRaiseAndAFailedSaveIsNotCommitted()
+        {
+            const string Created = "<NOTIFHEADER_EXPORT><NOTIF_NO>%00000000001</NOTIF_NO></NOTIFHEADER_EXPORT>";
+            var calls = new List<string>();
+            string number;
+            LoggedIn("secret", ScriptedSap(calls,
+                "<BAPI_ALM_NOTIF_CREATE.Response>" + Created + "<RETURN><item><TYPE>W</TYPE><MESSAGE>Start date lies in the past</MESSAGE></item></RETURN></BAPI_ALM_NOTIF_CREATE.Response>",
+                "<BAPI_ALM_NOTIF_SAVE.Response><NOTIFHEADER><NOTIF_NO>000010000009</NOTIF_NO></NOTIFHEADER></BAPI_ALM_NOTIF_SAVE.Response>"))
+                .GenerateWorkNotification("1", "F", "P", null, "2", "Noise", "short", "JDOE", DateTime.Now, out number);
+            Assert.Equal("000010000009", number);
+            Assert.Contains("BAPI_TRANSACTION_COMMIT", calls);
+            Assert.DoesNotContain("Start date lies in the past", Log);
+
+            calls.Clear();
+            LoggedIn("secret", ScriptedSap(calls,
+                "<BAPI_ALM_NOTIF_CREATE.Response>" + Created + "</BAPI_ALM_NOTIF_CREATE.Response>",
+                "<BAPI_ALM_NOTIF_SAVE.Response><RETURN><item><TYPE>E</TYPE><MESSAGE>Notification is locked</MESSAGE></item></RETURN></BAPI_ALM_NOTIF_SAVE.Response>"))
+                .GenerateWorkNotification("1", "F", "P", null, "2", "Noise", "short", "JDOE", DateTime.Now, out number);
+            Assert.Equal(string.Empty, number);
+            Assert.Contains("BAPI_ALM_NOTIF_SAVE", calls);
+            Assert.DoesNotContain("BAPI_TRANSACTION_COMMIT", calls);
+            Assert.Contains("Notification is locked", Log);
+
+            LoggedIn("secret", ScriptedSap(calls,
+                "<BAPI_EQUI_GETLIST.Response><RETURN><TYPE>E</TYPE><MESSAGE>No authorization for plant 1000</MESSAGE></RETURN></BAPI_EQUI_GETLIST.Response>"))
+                .GetEquipmentsByCustomerId("all");
+            Assert.Contains("No authorization for plant 1000", Log);
+        }
+
         [Theory]
         [InlineData("10.1.1.1", "192.0.2.7", "/H/10.1.1.1/S/3299/H/192.0.2.7/H/")]
         [InlineData("", "192.0.2.7", "/H/192.0.2.7/H/")]
@@ -222,6 +299,9 @@ namespace Backend.Tests
         [InlineData("2026121", "141500", "2026121 141500")]
         [InlineData("2026AB01", "141500", "2026AB01 141500")]
         [InlineData(null, null, "")]
+        [InlineData("20261201", null, "20261201 ")]
+        [InlineData(null, "141500", " 141500")]
+        [InlineData("00000000", "000000", "00000000 000000")]
         public void CreatedDateTimeParsesOnlyFullNumericDateAndTime(string iDate, string iTime, string iExpected)
         {
             var notification = new CmmsSapNotificaion("1", "d", "M2", "f", "fd", "1", "", iDate, iTime);
