@@ -583,7 +583,7 @@ namespace LicenseMngr
 						MessageBoxIcon.Error
 					);
 
-					MessagesAdd(Resources.sKeyIdentical1);
+					MessagesAdd(Resources.sKeyIdentical2);
 					replacementOk = false;
 					break;
 
@@ -756,9 +756,8 @@ namespace LicenseMngr
 				int index = 0;
 				string keyInfo;
 				string dongleIdStr, productIdStr, type, expiration, paramsStr, productName, comment;
-				// Copying stops at the first index that does not return Success. Unlike
-				// ShowLicenseKeys, it therefore also ends at a key reported as Dif_Serial or
-				// No_Base_License.
+				// Copying runs until Not_Found, as ShowLicenseKeys does, so keys reported as
+				// Dif_Serial or No_Base_License are copied too.
 				while (mKey.Definition_By_Index(
 						index,
 						out keyInfo,
@@ -768,8 +767,8 @@ namespace LicenseMngr
 						out expiration,
 						out paramsStr,
 						out productName,
-						out comment) ==
-						CMLicenseKey.Failures.Success)
+						out comment) !=
+						CMLicenseKey.Failures.Not_Found)
 				{
 					strn = strn + keyInfo + Environment.NewLine;
 					index++;
@@ -1055,7 +1054,7 @@ namespace LicenseMngr
 			try
 			{
 				// The file is overwritten on each run. Any exception while writing ends the
-				// summary without a message, and the caller goes on to exit.
+				// summary with an error message, and the caller goes on to exit.
 				using (StreamWriter sWriter = new StreamWriter(Application.StartupPath + "\\InstallOrder.ini"))
 				{
 					string existingLicenseKey;
@@ -1105,8 +1104,9 @@ namespace LicenseMngr
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

@@ -1084,6 +1084,15 @@ namespace LicenseMngr.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to The new key is identical to a stored key and was not added..
+        /// </summary>
+        internal static string sKeyIdentical2 {
+            get {
+                return ResourceManager.GetString("sKeyIdentical2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Enter the license keys of this installation..
         /// </summary>
         internal static string sLabelPathMessage {
