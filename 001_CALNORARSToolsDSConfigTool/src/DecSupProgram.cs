@@ -12,7 +12,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
 
     /// <summary>
     /// Program to update the master settings file.
-    ///   Usage: DrataLin
+    ///   Usage: DSConfigTool
     /// Note: This tool should always run: as an administrator, from 
     ///       the directory in which the tool resides.
     /// </summary>
@@ -74,10 +74,10 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 try
                 {
                     long i = 0;
-                    string fileName1 = configFileToBeWritten + OLD_VERSION + i;
-                    while (File.Exists (fileName1))
+                    string oldVersionFileName = configFileToBeWritten + OLD_VERSION + i;
+                    while (File.Exists (oldVersionFileName))
                     {
-                        fileName1 = fileName1.Replace(OLD_VERSION + i, OLD_VERSION + (i + 1));
+                        oldVersionFileName = oldVersionFileName.Replace(OLD_VERSION + i, OLD_VERSION + (i + 1));
                         i++;
                     }
                     File.Copy (configFileToBeWritten, configFileToBeWritten + OLD_VERSION + i, true);
@@ -137,8 +137,8 @@ namespace CALNORA.RS.Tools.DSConfigTool
 
             XmlSort.Sort_Xml (configFileToBeWritten);
 
-            var everyone = new SecurityIdentifier (WellKnownSidType.BuiltinUsersSid, null);
-            configMaster.Set_File_Permissions (configFileToBeWritten, everyone);
+            var users = new SecurityIdentifier (WellKnownSidType.BuiltinUsersSid, null);
+            configMaster.Set_File_Permissions (configFileToBeWritten, users);
             configMaster.Set_Folder_Permissions (configFileToBeWritten.Remove(configFileToBeWritten.LastIndexOf('\\')));
 
             if (configUpdate.Check_For_Configfile (out configFileToBeWritten))
@@ -228,9 +228,9 @@ namespace CALNORA.RS.Tools.DSConfigTool
             if (iConfigUpdate.Check_For_Configfile(out configFileToBeWritten))
             {
                 string baseFileValue;
-                var baseValue       = new MasterConfig();
-                bool baseFileExists = baseValue.Get_Node_Value(MasterConfigUpdate.SoftwareCALNORABaseFile, out baseFileValue);
-                baseValue.Close();
+                var masterConfig    = new MasterConfig();
+                bool baseFileExists = masterConfig.Get_Node_Value(MasterConfigUpdate.SoftwareCALNORABaseFile, out baseFileValue);
+                masterConfig.Close();
                 if (baseFileExists)
                 {
                     Trace.WriteLine("Base version of MasterConfigfile file found. Value = " + baseFileValue);

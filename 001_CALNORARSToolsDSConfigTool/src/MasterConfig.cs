@@ -81,8 +81,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
                         if (node != null)
                         {
                             var e = mDocument.CreateElement(item);
-                            var n = node.InsertAfter(e, node.LastChild);
-                            n.InnerText = iValue;
+                            node.InsertAfter(e, node.LastChild).InnerText = iValue;
                         }
                     }
                 }
@@ -267,13 +266,13 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 return null;
             }
 
-            var elementPath      = NODE_SEPERATOR.ToCharArray();
-            var elementNameCases = iElementPath.Split(elementPath);
+            var separators   = NODE_SEPERATOR.ToCharArray();
+            var elementNames = iElementPath.Split(separators);
             XmlNode node  = null;
 
             try
             {
-                foreach (var name in elementNameCases)
+                foreach (var name in elementNames)
                 {
                     if (!name.Equals(string.Empty))
                     {
@@ -412,13 +411,12 @@ namespace CALNORA.RS.Tools.DSConfigTool
             { 
                 foreach (var dictionaryKvp in iDictionary)
                 {
-                    string result = dictionaryKvp.Key;
-                    result = result.Replace (PATH_SEPARATOR, NODE_SEPERATOR);
-                    int i = result.LastIndexOf(NODE_SEPERATOR, StringComparison.Ordinal);
+                    string elementPath = dictionaryKvp.Key.Replace (PATH_SEPARATOR, NODE_SEPERATOR);
+                    int i = elementPath.LastIndexOf(NODE_SEPERATOR, StringComparison.Ordinal);
                     if (i > INDEX_NOT_FOUND)
                     {
-                        var item = result.Substring(i + 1);
-                        result = result.Remove(i);
+                        var item = elementPath.Substring(i + 1);
+                        elementPath = elementPath.Remove(i);
                         
                         var value = dictionaryKvp.Value.ToString();
                         if ((value == DELETE_PATH) || (value == OBSOLETE_DELETE_PATH))
@@ -427,7 +425,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
                         }
                         else
                         {
-                            Write(result, item, value);
+                            Write(elementPath, item, value);
                         }
                     }
 

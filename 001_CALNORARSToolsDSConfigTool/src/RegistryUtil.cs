@@ -56,7 +56,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
             // Returns false without touching the dictionary when the path lacks
             // "Software\CALNORA" (an ordinal, case-sensitive match). Only values of keys below
             // iCurrentPath are collected, not values of iCurrentPath itself.
-            bool oSuccess = true;
+            bool success = true;
             //if current path is not below the software key, do nothing
             if (!iCurrentPath.Contains(SOFTWARE_CALNORA))
             {
@@ -70,7 +70,7 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 rKey = Registry.LocalMachine.OpenSubKey(iCurrentPath, false);
                 if (rKey != null)
                 {
-                    oSuccess = Get_All_Subkey_Names(iCurrentPath, rKey, pathList);
+                    success = Get_All_Subkey_Names(iCurrentPath, rKey, pathList);
 
                     // Only that exact key is dropped. Its own subkeys stay in the list and their
                     // values are still collected.
@@ -92,16 +92,16 @@ namespace CALNORA.RS.Tools.DSConfigTool
                     {
                         valueNames = rKey.GetValueNames();
                         //For each value,get the data, & add to the dictionary
-                        foreach (string value in valueNames)
+                        foreach (string valueName in valueNames)
                         {
                             // The key is the key path plus the value name: "Software\CALNORA\A"
                             // and value "X" give "Software\CALNORA\A\X". The unnamed default
                             // value gives a trailing backslash.
-                            regPath = path + PATH_SEPARATOR + value;
+                            regPath = path + PATH_SEPARATOR + valueName;
                             // A missing value reads as an empty string. A path already in the
                             // dictionary makes Add throw, which ends the walk with false while the
                             // entries added so far stay.
-                            oRegistryDictionary.Add(regPath, rKey.GetValue(value, string.Empty));
+                            oRegistryDictionary.Add(regPath, rKey.GetValue(valueName, string.Empty));
                         }
                         rKey.Close();
                     }
@@ -109,14 +109,14 @@ namespace CALNORA.RS.Tools.DSConfigTool
             }
             catch (Exception)
             {
-                oSuccess = false;
+                success = false;
                 if (rKey != null)
                 { 
                     rKey.Close();
                 }
             }
 
-            return oSuccess;
+            return success;
         }
 
 
@@ -133,9 +133,9 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 string path;
                 RegistryKey childKey;
                 //Go through all the subkeys & get all the subkeys & the values
-                foreach (string inKey in iRegistryKey.GetSubKeyNames())
+                foreach (string subKeyName in iRegistryKey.GetSubKeyNames())
                 {
-                    path = iPath + "\\" + inKey;
+                    path = iPath + "\\" + subKeyName;
                     childKey = Registry.LocalMachine.OpenSubKey(path);
                     oList.Add(path);
 
@@ -375,11 +375,11 @@ namespace CALNORA.RS.Tools.DSConfigTool
                 object elementValue;
                 RegistryValueKind valueKind;
                 // First, we'll loop through the source and copy all the values, including type
-                foreach (string value in iSourceKey.GetValueNames())
+                foreach (string valueName in iSourceKey.GetValueNames())
                 {
-                    elementValue = iSourceKey.GetValue(value, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
-                    valueKind = iSourceKey.GetValueKind(value);
-                    iDestinationKey.SetValue(value, elementValue, valueKind);
+                    elementValue = iSourceKey.GetValue(valueName, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
+                    valueKind = iSourceKey.GetValueKind(valueName);
+                    iDestinationKey.SetValue(valueName, elementValue, valueKind);
                 }
             }
             catch (Exception e)

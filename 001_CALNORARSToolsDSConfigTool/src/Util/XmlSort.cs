@@ -41,14 +41,14 @@ namespace CALNORA.RS.Tools.DSConfigTool.Util
         /// <summary>
         /// Children are added before their parent, and the root itself never becomes a key.
         /// </summary>
-        private static void Add_To_Dictionary(XContainer zContainer, SortedDictionary<string, object> iDictionary)
+        private static void Add_To_Dictionary(XContainer iContainer, SortedDictionary<string, object> zDictionary)
         {
             bool keyFound;
             string keyData;
             char[] pathSplitChar = { '/' };
-            foreach (XElement el in zContainer.Elements())
+            foreach (XElement el in iContainer.Elements())
             {
-                Add_To_Dictionary(el, iDictionary);
+                Add_To_Dictionary(el, zDictionary);
                 
                 string elPath = el.Name.LocalName;
                 
@@ -69,16 +69,16 @@ namespace CALNORA.RS.Tools.DSConfigTool.Util
                 elPath = elPath.Substring(0, elPath.Length - 1);
                 
                 //Get the data which matches the key
-                MasterConfigUpdate newData = new MasterConfigUpdate();
+                MasterConfigUpdate configUpdate = new MasterConfigUpdate();
                 MasterConfig config = new MasterConfig();
-                newData.Get_Value_From_XML(elPath, config.Get_Master_Configfile_Path(true), out keyData, out keyFound);
+                configUpdate.Get_Value_From_XML(elPath, config.Get_Master_Configfile_Path(true), out keyData, out keyFound);
                 
                 //Only add valid keys to the list. 
                 //OBSOLETE_DELETE_PATH Caught here
                 if (keyData != OBSOLETE_DELETE_PATH)
                 {
                     // Sibling elements with the same name give the same key, and Add throws.
-                    iDictionary.Add(elPath, keyData);
+                    zDictionary.Add(elPath, keyData);
                 }
             }
         }
