@@ -8,8 +8,8 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
     /// </summary>
     public class CmmsLogonInfo
     {
-        private const string SAP_ROUTER_STRING_FORMAT_1 = "/H/{0}/S/{1}/H/{2}/H/";
-        private const string SAP_ROUTER_STRING_FORMAT_2 = "/H/{0}/H/";
+        private const string SAP_ROUTER_STRING_FORMAT_TWO_HOPS = "/H/{0}/S/{1}/H/{2}/H/";
+        private const string SAP_ROUTER_STRING_FORMAT_ONE_HOP = "/H/{0}/H/";
 
         private string mUserName;
         private string mPassword;
@@ -95,12 +95,12 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
                 // alone.
                 if (!string.IsNullOrEmpty(mLocalSapRouterIP))
                 {
-                    aSapRouterString = string.Format(SAP_ROUTER_STRING_FORMAT_1, 
+                    aSapRouterString = string.Format(SAP_ROUTER_STRING_FORMAT_TWO_HOPS, 
                         mLocalSapRouterIP, mSapRouterPort, mSapRouterIP);
                 }
                 else
                 {
-                    aSapRouterString = string.Format(SAP_ROUTER_STRING_FORMAT_2, mSapRouterIP);
+                    aSapRouterString = string.Format(SAP_ROUTER_STRING_FORMAT_ONE_HOP, mSapRouterIP);
                 }
                 // The built route is written to the log file on every call.
                 CmmsSap7ErrorLogging.LogInformation(string.Format("SAProuter: {0}", aSapRouterString));

@@ -212,13 +212,13 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
             BAPI2080_NOTHDRE aNotifHeaderExport = new BAPI2080_NOTHDRE();
 
             // BAPI_SENDER structure
-            BAPI_SENDER aEdpInterface = new BAPI_SENDER();
+            BAPI_SENDER aSender = new BAPI_SENDER();
 
             // BAPI_FLAG
-            BAPIFLAG aEdpCentralFunction = new BAPIFLAG();
+            BAPIFLAG aTaskDetermination = new BAPIFLAG();
 
             // BAPI2080_NOTKEYETable
-            BAPI2080_NOTKEYETable aNotifHeaderInterface = new BAPI2080_NOTKEYETable();
+            BAPI2080_NOTKEYETable aKeyRelationships = new BAPI2080_NOTKEYETable();
 
             // BAPI2080_NOTACTVITable
             BAPI2080_NOTACTVITable aNotifActivities = new BAPI2080_NOTACTVITable();
@@ -234,8 +234,8 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
             
             // Create returns a temporary number. Save then assigns the final one, and CommitWork
             // makes it persistent, so the order create, save, commit must stay.
-            mSapProxy.Bapi_Alm_Notif_Create(string.Empty, iNotificationType, aNotifHeader, string.Empty, aEdpInterface,
-                aEdpCentralFunction, out aNotifHeaderExport, ref aNotifHeaderInterface, ref aNotifFullText, 
+            mSapProxy.Bapi_Alm_Notif_Create(string.Empty, iNotificationType, aNotifHeader, string.Empty, aSender,
+                aTaskDetermination, out aNotifHeaderExport, ref aKeyRelationships, ref aNotifFullText, 
                 ref aNotifActivities, ref aNotifCauses, ref aNotifPartnerInfo, ref aNotifTasks, ref aNotifItems, ref aReturn);
             if (aNotifHeaderExport != null)
             {
@@ -494,23 +494,23 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
             #region FIRST PART
             if (first < 10)
             {
-                aFirst = string.Format("{0}{1}", "0", aFirst.ToString());
+                aFirst = string.Format("{0}{1}", "0", aFirst);
             }
             #endregion
             #region SECOND PART
             if (second < 10)
             {
-                aSecond = string.Format("{0}{1}", "0", aSecond.ToString());
+                aSecond = string.Format("{0}{1}", "0", aSecond);
             }
             #endregion
             #region THIRD PART
             if (third < 10)
             {
-                aThird = string.Format("{0}{1}", "0", aThird.ToString());
+                aThird = string.Format("{0}{1}", "0", aThird);
             }
             #endregion
 
-            #region DATE-TIME FOMRAT
+            #region DATE-TIME FORMAT
 
             if (format == SAP7DateTimeFormat.DateFormat)
             {
@@ -547,7 +547,7 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
         /// <returns></returns>
         private List<string> SegregateLongTextString(string longText)
         {
-            const string ASTERISK = "  ";
+            const string LINE_PREFIX = "  ";
             
             List<string> aTextList = new List<string>();
             if (longText.Length > MAX_SIZE_LONG_TEXT)
@@ -560,19 +560,19 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
                     // over-long line.
                     if ((aTempString.Length > 0) && (aTempString.Length + aTokens[i].Length + 1) > MAX_SIZE_LONG_TEXT)
                     {
-                        aTextList.Add(ASTERISK + aTempString.ToString());
+                        aTextList.Add(LINE_PREFIX + aTempString.ToString());
                         aTempString.Remove(0, aTempString.Length);
                     }
                     aTempString.Append(aTokens[i] + " ");
                 }
                 if (aTempString.Length > 0)
                 {
-                    aTextList.Add(ASTERISK + aTempString.ToString());
+                    aTextList.Add(LINE_PREFIX + aTempString.ToString());
                 }
             }
             else
             {
-                aTextList.Add(ASTERISK + longText);
+                aTextList.Add(LINE_PREFIX + longText);
             }
             return aTextList;
         }

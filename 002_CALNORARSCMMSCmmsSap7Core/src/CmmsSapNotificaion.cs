@@ -106,19 +106,19 @@ namespace CALNORA.RS.CMMS.CmmsSap7Core
             String minute = mCreatedTime.Substring(2, 2);
             String second = mCreatedTime.Substring(4, 2);
 
-            Int32 iYear, iMonth, iDay, iHour, iMinute, iSecond;
+            Int32 aYear, aMonth, aDay, aHour, aMinute, aSecond;
 
-            if (Int32.TryParse(year, out iYear) && 
-                Int32.TryParse(month, out iMonth) && 
-                Int32.TryParse(day, out iDay) && 
-                Int32.TryParse(hour, out iHour) && 
-                Int32.TryParse(minute, out iMinute) && 
-                Int32.TryParse(second, out iSecond))
+            if (Int32.TryParse(year, out aYear) && 
+                Int32.TryParse(month, out aMonth) && 
+                Int32.TryParse(day, out aDay) && 
+                Int32.TryParse(hour, out aHour) && 
+                Int32.TryParse(minute, out aMinute) && 
+                Int32.TryParse(second, out aSecond))
             {
                 DateTime lCreatedDateTime;
                 try
                 {
-                    lCreatedDateTime = new DateTime(iYear, iMonth, iDay, iHour, iMinute, iSecond);
+                    lCreatedDateTime = new DateTime(aYear, aMonth, aDay, aHour, aMinute, aSecond);
                 }
                 catch (ArgumentOutOfRangeException)
                 {
