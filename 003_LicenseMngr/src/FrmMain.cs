@@ -482,20 +482,20 @@ namespace LicenseMngr
 			// Get a reference to the current configuration and
 			// specify that appSettings key/value pair be written to the
 			// configuration file.
-			Configuration machineConfig
+			Configuration exeConfig
 			   = ConfigurationManager.OpenExeConfiguration(
 					ConfigurationUserLevel.None);
 			// Removing before Add leaves a single entry that holds only iFilePath.
-			machineConfig.AppSettings.Settings.Remove(LicenseFilePathKey);
-			machineConfig.AppSettings.Settings.Add(LicenseFilePathKey, iFilePath);
-			machineConfig.AppSettings.SectionInformation.ForceSave = true; //force save even if no change
+			exeConfig.AppSettings.Settings.Remove(LicenseFilePathKey);
+			exeConfig.AppSettings.Settings.Add(LicenseFilePathKey, iFilePath);
+			exeConfig.AppSettings.SectionInformation.ForceSave = true; //force save even if no change
 
 			// Save and refresh configuration.
 			try
 			{
 				// The configuration file is saved before the registry is written. A registry
 				// failure therefore returns false with the new path already saved in the file.
-				machineConfig.Save(ConfigurationSaveMode.Modified);
+				exeConfig.Save(ConfigurationSaveMode.Modified);
 				// RefreshSection makes later AppSettings reads see the saved value. Mono keeps the
 				// values it read first, so the license path itself is read from the file.
 				ConfigurationManager.RefreshSection("appSettings");
@@ -751,36 +751,36 @@ namespace LicenseMngr
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
 		private void BtnCopyClick(object sender, EventArgs e)
 		{
-			var strn = Lbl_LicenseKeys.Text + Environment.NewLine;
+			var clipboardText = Lbl_LicenseKeys.Text + Environment.NewLine;
 			{
 				int index = 0;
 				string keyInfo;
-				string dongleIdStr, productIdStr, type, expiration, paramsStr, productName, comment;
+				string validStr, serialStr, productName, version, licenses, expiration, specialBits;
 				// Copying runs until Not_Found, as ShowLicenseKeys does, so keys reported as
 				// Dif_Serial or No_Base_License are copied too.
 				while (mKey.Definition_By_Index(
 						index,
 						out keyInfo,
-						out dongleIdStr,
-						out productIdStr,
-						out type,
-						out expiration,
-						out paramsStr,
+						out validStr,
+						out serialStr,
 						out productName,
-						out comment) !=
+						out version,
+						out licenses,
+						out expiration,
+						out specialBits) !=
 						CMLicenseKey.Failures.Not_Found)
 				{
-					strn = strn + keyInfo + Environment.NewLine;
+					clipboardText = clipboardText + keyInfo + Environment.NewLine;
 					index++;
 				}
 			}
 
-			strn = strn + Environment.NewLine;
-			strn = strn + Lbl_Messages.Text + Environment.NewLine;
-			strn = strn + Tbx_Messages.Text;
+			clipboardText = clipboardText + Environment.NewLine;
+			clipboardText = clipboardText + Lbl_Messages.Text + Environment.NewLine;
+			clipboardText = clipboardText + Tbx_Messages.Text;
 
 			// Passing true keeps the text on the clipboard after the program exits.
-			Clipboard.SetDataObject(strn, true);
+			Clipboard.SetDataObject(clipboardText, true);
 		}
 
 		/// <summary>
@@ -830,7 +830,7 @@ namespace LicenseMngr
 			// fall back to the sUnknownItem entry.
 			foreach (int index in Lview_Keys.SelectedIndices)
 			{
-				var key = Lview_Keys.Items[index].SubItems[0].Text;
+				var key = Lview_Keys.Items[index].SubItems[RColProduct].Text;
 
 				ProductInfo prod;
 				if (!mProducts.TryGetValue(key, out prod))
@@ -838,7 +838,7 @@ namespace LicenseMngr
 
 				Tbx_Description.Text = prod.ProductName + Environment.NewLine + prod.Description;
 
-				tbxComment.Text = Lview_Keys.Items[index].SubItems[7].Text;
+				tbxComment.Text = Lview_Keys.Items[index].SubItems[RColComment].Text;
 			}
 		}
 
@@ -853,8 +853,8 @@ namespace LicenseMngr
 		/// <param name="e">The <see cref="System.EventArgs" /> instance containing the event data.</param>
 		private void UseFileToolStripMenuItemClick(object sender, EventArgs e)
 		{
-			var iReply = MessageBox.Show(Resources.sUseFile, Text, MessageBoxButtons.OKCancel);
-			if (iReply == DialogResult.Cancel)
+			var reply = MessageBox.Show(Resources.sUseFile, Text, MessageBoxButtons.OKCancel);
+			if (reply == DialogResult.Cancel)
 				return;
 
 			if (OpenFileDialog.ShowDialog() == DialogResult.OK)
@@ -964,7 +964,7 @@ namespace LicenseMngr
 		/// </summary>
 		private void ShowLicenseKeys()
 		{
-			var showedSerialMismatch = false;
+			var showedNoBaseLicense = false;
 
 			Lview_Keys.Items.Clear();
 
@@ -990,10 +990,10 @@ namespace LicenseMngr
 				// No_Base_License rows are highlighted yellow.
 				if (ret == CMLicenseKey.Failures.Dif_Serial)
 					MessageBox.Show(String.Format(Resources.sMisMatchSerial, existingLicenseKey), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-				else if (ret == CMLicenseKey.Failures.No_Base_License && !showedSerialMismatch)
+				else if (ret == CMLicenseKey.Failures.No_Base_License && !showedNoBaseLicense)
 				{
 					MessageBox.Show(String.Format(Resources.sNoBaseLicense), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-					showedSerialMismatch = true;
+					showedNoBaseLicense = true;
 				}
 
 				// Not_Found marks the end of the list; index advances only for entries that were
@@ -1047,7 +1047,7 @@ namespace LicenseMngr
 
 		/// <summary>
 		/// Write out the license keys that have been defined to a file.
-		/// <para>Used when this program is run as a sotware installer and provides the information to the installer about what was installed.</para>
+		/// <para>Used when this program is run as a software installer and provides the information to the installer about what was installed.</para>
 		/// </summary>
 		private void WriteInstallOrderIni()
 		{
@@ -1179,11 +1179,10 @@ namespace LicenseMngr
 		{
 			foreach (int index in Lview_Keys.SelectedIndices)
 			{
-				var product = Lview_Keys.Items[index].SubItems[0].Text; //Product Name
-				// Indices 0 and 6 follow the column order set in InitializeComponent: product,
-				// key, valid, version, licenses, expiration, serial, comment, special bits. This
-				// matches RColProduct and RColSerial.
-				var serialStr = Lview_Keys.Items[index].SubItems[6].Text; //Serial Number
+				var product = Lview_Keys.Items[index].SubItems[RColProduct].Text;
+				// The indices follow the column order set in InitializeComponent: product, key,
+				// valid, version, licenses, expiration, serial, comment, special bits.
+				var serialStr = Lview_Keys.Items[index].SubItems[RColSerial].Text;
 
 				ProductInfo prod;
 				// The else below binds to the inner Set_Comment check. A product missing from
@@ -1191,7 +1190,7 @@ namespace LicenseMngr
 				if (mProducts.TryGetValue(product, out prod))
 					if (mKey.Set_Comment(prod.ProductId, Convert.ToInt32(serialStr), tbxComment.Text))
 						// Comment updated so refresh the GUI
-						Lview_Keys.Items[index].SubItems[7].Text = tbxComment.Text;
+						Lview_Keys.Items[index].SubItems[RColComment].Text = tbxComment.Text;
 					else
 						MessagesAdd(String.Format(Resources.sErrorWriting, mKey.FilePath));
 			}
